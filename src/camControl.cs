@@ -1,0 +1,28 @@
+using UnityEngine;
+
+[System.Serializable]
+public class camControl : MonoBehaviour
+{
+
+	float xx=0;
+	float yy=0;
+
+
+	/// <summary>
+	/// Yaw and pitch build up across frames; pitch is clamped to ±180 degrees, so the camera can
+	/// still flip past straight up or down.
+	/// </summary>
+	public virtual void  Update (){
+
+		
+
+		xx += Input.GetAxis("Mouse X") * 5;
+		yy += Input.GetAxis("Mouse Y") * 5;
+		yy=Mathf.Clamp(yy,-180,180);
+		transform.localRotation = Quaternion.AngleAxis(xx, Vector3.up);
+		transform.localRotation *= Quaternion.AngleAxis(yy, Vector3.left);
+		// Moves one unit per frame at full axis input, so speed follows frame rate.
+		transform.position += transform.forward*Input.GetAxis("Vertical");
+		transform.position += transform.right*Input.GetAxis("Horizontal");
+	}
+}
