@@ -9,8 +9,8 @@ public class camControl : MonoBehaviour
 
 
 	/// <summary>
-	/// Yaw and pitch build up across frames; pitch is clamped to ±180 degrees, so the camera can
-	/// still flip past straight up or down.
+	/// Yaw and pitch build up across frames; pitch is clamped to ±90 degrees, so the camera stops
+	/// at straight up and straight down.
 	/// </summary>
 	public virtual void  Update (){
 
@@ -18,7 +18,7 @@ public class camControl : MonoBehaviour
 
 		xx += Input.GetAxis("Mouse X") * 5;
 		yy += Input.GetAxis("Mouse Y") * 5;
-		yy=Mathf.Clamp(yy,-180,180);
+		yy=Mathf.Clamp(yy,-90,90);
 		transform.localRotation = Quaternion.AngleAxis(xx, Vector3.up);
 		transform.localRotation *= Quaternion.AngleAxis(yy, Vector3.left);
 		// Moves one unit per frame at full axis input, so speed follows frame rate.
