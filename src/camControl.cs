@@ -4,8 +4,8 @@ using UnityEngine;
 public class camControl : MonoBehaviour
 {
 
-	float xx=0;
-	float yy=0;
+	float yaw=0;
+	float pitch=0;
 
 
 	/// <summary>
@@ -16,11 +16,11 @@ public class camControl : MonoBehaviour
 
 		
 
-		xx += Input.GetAxis("Mouse X") * 5;
-		yy += Input.GetAxis("Mouse Y") * 5;
-		yy=Mathf.Clamp(yy,-90,90);
-		transform.localRotation = Quaternion.AngleAxis(xx, Vector3.up);
-		transform.localRotation *= Quaternion.AngleAxis(yy, Vector3.left);
+		yaw += Input.GetAxis("Mouse X") * 5;
+		pitch += Input.GetAxis("Mouse Y") * 5;
+		pitch=Mathf.Clamp(pitch,-90,90);
+		transform.localRotation = Quaternion.AngleAxis(yaw, Vector3.up);
+		transform.localRotation *= Quaternion.AngleAxis(pitch, Vector3.left);
 		// Moves one unit per frame at full axis input, so speed follows frame rate.
 		transform.position += transform.forward*Input.GetAxis("Vertical");
 		transform.position += transform.right*Input.GetAxis("Horizontal");
